@@ -16,8 +16,8 @@ namespace CymeRia.Startup
         {
             try
             {
-                // The Logs folder is never created here. If it is missing, File.Create throws and
-                // the catch below drops the message.
+                // The Logs folder is created first, so File.Create does not throw when it is missing.
+                Directory.CreateDirectory(Path.Combine(LogBasePath, "Logs"));
                 var LogPath = Path.Combine(LogBasePath, "Logs\\Startup.log");
                 if (!File.Exists(LogPath))
                 {
