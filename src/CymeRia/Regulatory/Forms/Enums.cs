@@ -1007,7 +1007,7 @@ namespace CymeRia.Regulatory.Forms
             New_York_City = 11,
             [CitySequence("1|2"), CityName("Yonkers"), CitySequence("2|1"), CityCode("NYY"), CityState(Enums.State.NY)]
             Yonkers = 12,
-            [CitySequence("5|3"), CityName("OH Generic"), CitySequence("3|3"), CitySequence("4|3"), CityCode("OHG"), CityState(Enums.State.OH), CitySequence("1|12")]
+            [CitySequence("5|3"), CityName("OH Generic"), CitySequence("3|3"), CitySequence("4|3"), CityCode("OHG"), CityState(Enums.State.OH), CitySequence("1|13")]
             OH_Generic = 13,
             [CitySequence("5|1"), CityName("OH RITA"), CityCode("OHR"), CityState(Enums.State.OH), CitySequence("1|1"), CitySequence("3|1"), CitySequence("4|1")]
             OH_RITA = 14,
@@ -1059,7 +1059,7 @@ namespace CymeRia.Regulatory.Forms
             PRN_CLIENTSERVICEAGRMT = 35,
             [CityName("PRN_ESIGNCONFIRMATION"), CityState(Enums.State.WELVORIOOther), CityCode("CFM")]
             PRN_ESIGNCONFIRMATION = 36,
-            [CityState(Enums.State.WELVORIOOther), CityName("PRD_CSO_AGRMT"), CityCode("CSO ")]
+            [CityState(Enums.State.WELVORIOOther), CityName("PRD_CSO_AGRMT"), CityCode("CSO")]
             PRD_CSO_AGRMT = 37,
             [CityState(Enums.State.WELVORIOOther), CityCode("ECC"), CityName("PRN_EMERALDCARD_7216")]
             PRN_EMERALDCARD_7216 = 38,
@@ -1397,7 +1397,7 @@ namespace CymeRia.Regulatory.Forms
             Latvia = 140,
             [CountryName("Lebanon"), CountryCode("LE")]
             Lebanon = 141,
-            [CountryName("Lesotho"), CountryCode("lT")]
+            [CountryName("Lesotho"), CountryCode("LT")]
             Lesotho = 142,
             [CountryName("Liberia"), CountryCode("LI")]
             Liberia = 143,
