@@ -157,6 +157,7 @@ namespace CymeRia.Startup
                 // checks; the script must finish before it is deleted and before the cache cleanup
                 // starts.
                 do {} while (!p1.HasExited);
+                p1.Dispose();
 
                 string logFolderPath = System.IO.Path.GetDirectoryName(thsiAssy.Location);
                 logFolderPath = System.IO.Path.Combine(logFolderPath, "..");

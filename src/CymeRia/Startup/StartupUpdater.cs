@@ -230,6 +230,9 @@ namespace CymeRia.Startup
                     // \temp_<user>. For example, c:\apps\startup becomes c:\apps\temp_jdoe, a
                     // sibling folder for each user.
                     var TempFolder = MyPath.ToLower().Replace("\\startup", "\\" + userString).Replace("\\setup", "\\" + userString);
+                    // A path with neither segment would name this running executable itself, so the
+                    // sibling folder temp_<user> is used then.
+                    if (TempFolder == MyPath.ToLower()) TempFolder = Path.Combine(Path.GetDirectoryName(TempFolder), userString);
 
                     var TempMe = Path.Combine(TempFolder, MyName);
 
@@ -397,14 +400,15 @@ namespace CymeRia.Startup
                 string[] rcVersionLine;
                 char[] charSeparators = new char[] { ' ' };
                 // The version is the second space-separated token. For "ver 1.2.3" the stored
-                // value is "1.2.3". A double space yields an empty token instead.
+                // value is "1.2.3", without the file's line break. A double space yields an empty
+                // token instead.
                 rcVersionLine = rcLine.Split(charSeparators);
 
                 //Catch any junk/non-existing files and skip them so we don't crash
                 if (rcVersionLine.Length >= 2)
                 {
                     //Create our folders and keys
-                    string DllVer = rcVersionLine[1];
+                    string DllVer = rcVersionLine[1].Trim();
                     string Me = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
                     using (RegistryKey WorkstationVersionKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Example Vendor\ExampleUnit\SoftwareVersions\LedgerSuite\VERSION", true))
                     {
@@ -412,9 +416,9 @@ namespace CymeRia.Startup
                         {
                             try
                             {
-                                // The created key is not kept. The key is reopened below, so a
-                                // failed create just leaves key null and nothing is written.
-                                Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Example Vendor\ExampleUnit\SoftwareVersions\LedgerSuite\VERSION");
+                                // The created key is closed at once. The key is reopened below, so
+                                // a failed create just leaves key null and nothing is written.
+                                using (Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Example Vendor\ExampleUnit\SoftwareVersions\LedgerSuite\VERSION")) { }
 
                             }
                             catch (Exception err)
