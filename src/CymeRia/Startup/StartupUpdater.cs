@@ -231,8 +231,8 @@ namespace CymeRia.Startup
                     // sibling folder for each user.
                     var TempFolder = MyPath.ToLower().Replace("\\startup", "\\" + userString).Replace("\\setup", "\\" + userString);
                     // A path with neither segment would name this running executable itself, so the
-                    // sibling folder temp_<user> is used then.
-                    if (TempFolder == MyPath.ToLower()) TempFolder = Path.Combine(Path.GetDirectoryName(TempFolder), userString);
+                    // sibling folder temp_<user> is used then (at a drive root, the subfolder).
+                    if (TempFolder == MyPath.ToLower()) TempFolder = Path.Combine(Path.GetDirectoryName(TempFolder) ?? TempFolder, userString);
 
                     var TempMe = Path.Combine(TempFolder, MyName);
 
