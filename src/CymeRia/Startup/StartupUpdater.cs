@@ -66,7 +66,7 @@ namespace CymeRia.Startup
             }
 
             XmlDocument xDoc = new XmlDocument();
-            var strXml = CymeRia.Startup.Properties.Resources.AlteTix;
+            var strXml = CymeRia.Startup.Properties.Resources.ClientFiles;
 
             xDoc.LoadXml(strXml);
 
