@@ -88,8 +88,6 @@ namespace CymeRia.Startup
         {
             try
             {
-                Assembly thsiAssy = System.Reflection.Assembly.GetExecutingAssembly();
-
                 DisplayMessage("Updating network folder...");
                 PostUpdateCopy();
 
@@ -128,9 +126,9 @@ namespace CymeRia.Startup
 
         private void PostUpdateCopy()
         {
-            Assembly thsiAssy = System.Reflection.Assembly.GetExecutingAssembly();
+            Assembly thisAssembly = Assembly.GetExecutingAssembly();
 
-            string PostBat = System.IO.Path.GetDirectoryName(thsiAssy.Location);
+            string PostBat = System.IO.Path.GetDirectoryName(thisAssembly.Location);
             // The script is looked for in a Startup folder that sits beside the folder holding
             // this executable.
             PostBat = System.IO.Path.Combine(PostBat, "..\\Startup");
@@ -159,7 +157,7 @@ namespace CymeRia.Startup
                 do {} while (!p1.HasExited);
                 p1.Dispose();
 
-                string logFolderPath = System.IO.Path.GetDirectoryName(thsiAssy.Location);
+                string logFolderPath = System.IO.Path.GetDirectoryName(thisAssembly.Location);
                 logFolderPath = System.IO.Path.Combine(logFolderPath, "..");
 
                 WorkstationUpdate.LogMessageToLogFile("\r\nFound " + PostBat + ", Running.\r\n", logFolderPath);
@@ -180,8 +178,8 @@ namespace CymeRia.Startup
         private void CleanAppDataSLOOB()
         {
 
-            string commonAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string SL_OOBPath = System.IO.Path.Combine(commonAppData, "Microsoft\\Silverlight\\OutOfBrowser");
+            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            string SL_OOBPath = System.IO.Path.Combine(localAppData, "Microsoft\\Silverlight\\OutOfBrowser");
 
             if (Directory.Exists(SL_OOBPath))
             {
@@ -209,13 +207,13 @@ namespace CymeRia.Startup
             }
 
             string pathToSilverlightLauncher = System.IO.Path.Combine(programFilesPath, "Microsoft Silverlight\\sllauncher.exe");
-            string uri2 = @"/emulate:""" + xapFile + @"""";
-            string uri1 = @"/origin:""file://" + xapFile.Replace("\\", "/") + @"""";
+            string emulateArg = @"/emulate:""" + xapFile + @"""";
+            string originArg = @"/origin:""file://" + xapFile.Replace("\\", "/") + @"""";
             // Under a debugger the launcher is skipped, so the startup steps can be tested without
             // opening the app.
             if (Debugger.IsAttached == false)
             {
-                Process.Start(pathToSilverlightLauncher, uri2 + " " + uri1);
+                Process.Start(pathToSilverlightLauncher, emulateArg + " " + originArg);
             }
         }
 
