@@ -21,8 +21,7 @@ namespace CymeRia.Startup
                 var LogPath = Path.Combine(LogBasePath, "Logs\\Startup.log");
                 if (!File.Exists(LogPath))
                 {
-                    var logFile = System.IO.File.Create(LogPath);
-                    logFile.Close();
+                    File.Create(LogPath).Close();
                 }
                 else
                 {
@@ -32,8 +31,7 @@ namespace CymeRia.Startup
                     if (Log.Length > 2097152)
                     {
                         File.Delete(LogPath);
-                        var logFile = System.IO.File.Create(LogPath);
-                        logFile.Close();
+                        File.Create(LogPath).Close();
                     }
                 }
 
@@ -56,11 +54,11 @@ namespace CymeRia.Startup
             // The comparison ignores case only. Paths that differ only by a trailing slash or a
             // relative form still count as different.
             if (SourceFolder.ToLower() == TargetFolder.ToLower()) return; //Copy Source to Source is worthless and will potentually cause a exception.
-            var ServerDriveLetter = Path.GetPathRoot(SourceFolder);
+            var ServerRoot = Path.GetPathRoot(SourceFolder);
 
             // The share is checked by testing its root (drive or UNC root). A detached share makes
             // the whole sync a silent no-op with nothing logged.
-            if (!Directory.Exists(ServerDriveLetter))
+            if (!Directory.Exists(ServerRoot))
             {
                 return; //Dont proceed unless network is attached.
             }
@@ -116,10 +114,10 @@ namespace CymeRia.Startup
                         StatsMessage += string.Format("    Skipping {0} to {1} because target has a newer date...{2}", config, targetFileName, Environment.NewLine);
                     }
                 }
-                catch (Exception err3)
+                catch (Exception err)
                 {
                     // A failure on one config is logged, and the loop moves on to the rest.
-                    StatsMessage += "    " + err3.Message + Environment.NewLine;
+                    StatsMessage += "    " + err.Message + Environment.NewLine;
                 }
             }
             LogMessageToLogFile(StatsMessage, TargetFolder);
@@ -175,9 +173,9 @@ namespace CymeRia.Startup
                         StatString += string.Format("    Skipping (source missing) {0} to {1}{2}", sourceFileName, targetFileName, Environment.NewLine);
                     }
                 }
-                catch (Exception err3)
+                catch (Exception err)
                 {
-                    StatString += "    " + err3.Message + Environment.NewLine;
+                    StatString += "    " + err.Message + Environment.NewLine;
                 }
             }
             return StatString;
@@ -334,9 +332,9 @@ namespace CymeRia.Startup
                     {
                         // The log goes under the parent of the executable's folder, so Logs is
                         // expected one level up.
-                        string Me = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
+                        string LogBasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
                         string Message = "Error trying to set Registry Key Value '" + Key.ToString() + "\\" + StringKey + "' to '" + IntValue.ToString() + "'.\r\n\r\n" + err.ToString();
-                        WorkstationUpdate.LogMessageToLogFile(Message, Me);
+                        WorkstationUpdate.LogMessageToLogFile(Message, LogBasePath);
                         // don't pop this msg, should be trapped inside callee
                     }
                 }
@@ -360,10 +358,10 @@ namespace CymeRia.Startup
                     }
                     catch (Exception err)
                     {
-                        string Me = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
+                        string LogBasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
                         string Message = "Error trying to set Registry Key Value '" + Key.ToString() + "\\" + StringKey + "' to '" + StringValue + "'.\r\n\r\n" + err.ToString();
                         MessageBox.Show(Message);
-                        WorkstationUpdate.LogMessageToLogFile(Message, Me);
+                        WorkstationUpdate.LogMessageToLogFile(Message, LogBasePath);
                     }
                 }
             }
@@ -375,10 +373,10 @@ namespace CymeRia.Startup
                 }
                 catch (Exception err)
                 {
-                    string Me = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
+                    string LogBasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
                     string Message = "Error trying to set Registry Key Value '" + Key.ToString() + "\\" + StringKey + "' to '" + StringValue + "'.\r\n\r\n" + err.ToString();
                     MessageBox.Show(Message);
-                    WorkstationUpdate.LogMessageToLogFile(Message, Me);
+                    WorkstationUpdate.LogMessageToLogFile(Message, LogBasePath);
                 }
             }
         }
@@ -387,12 +385,12 @@ namespace CymeRia.Startup
         {
             // RCversion.txt is read from the executable's own folder, and a missing file skips the
             // version update.
-            string MyProjectPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "RCversion.txt");
-            if (File.Exists(MyProjectPath))
+            string RcVersionPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "RCversion.txt");
+            if (File.Exists(RcVersionPath))
             {
                 //Read the whole RCversion.txt file and stick it in a variable
                 StreamReader rcFile;
-                rcFile = new StreamReader(MyProjectPath);
+                rcFile = new StreamReader(RcVersionPath);
                 string rcLine = rcFile.ReadToEnd();
                 rcFile.Close();
 
@@ -409,7 +407,7 @@ namespace CymeRia.Startup
                 {
                     //Create our folders and keys
                     string DllVer = rcVersionLine[1].Trim();
-                    string Me = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
+                    string LogBasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "..");
                     using (RegistryKey WorkstationVersionKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Example Vendor\ExampleUnit\SoftwareVersions\LedgerSuite\VERSION", true))
                     {
                         if (WorkstationVersionKey == null)
@@ -425,7 +423,7 @@ namespace CymeRia.Startup
                             {
                                 string Message = "Error trying to create Registry SubKey 'SOFTWARE\\Example Vendor\\ExampleUnit\\SoftwareVersions\\LedgerSuite\\VERSION'.\r\n\r\n" + err.ToString();
                                 MessageBox.Show(Message);
-                                WorkstationUpdate.LogMessageToLogFile(Message, Me);
+                                WorkstationUpdate.LogMessageToLogFile(Message, LogBasePath);
                             }
                         }
                     }
